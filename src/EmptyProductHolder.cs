@@ -1,0 +1,9 @@
+namespace ClassLibrary1
+{
+    /// <summary>
+    /// Declares no members; instances carry only what object provides.
+    /// </summary>
+    public class EmptyProductHolder
+    {
+    }
+}
